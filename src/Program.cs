@@ -4,7 +4,7 @@ using Microsoft.SmallBasic.Library.Internal;
 sealed class _SmallBasicProgram
 {
     static Primitive response;
-    internal static void _Main()
+    internal static void Main()
     {
         SmallBasicApplication.BeginProgram();
         TextWindow.BackgroundColor = (string)"black";
